@@ -32,16 +32,16 @@ namespace ConsoleApp1
 
             Console.ForegroundColor = ConsoleColor.Red;
 
-            string aad = "ZALBEZA's Gmail DotTrick Generator";
+            string title = "ZALBEZA's Gmail DotTrick Generator";
             // Starts at half the spare width, so in an 80-column window the title begins at column
             // 23.
-            Console.SetCursorPosition((Console.WindowWidth - aad.Length) / 2, Console.CursorTop);
-            Print(aad, 70);
-            string darben = "Contact me if u want: +905550000000";
-            Console.SetCursorPosition((Console.WindowWidth - darben.Length) / 2, Console.CursorTop);
+            Console.SetCursorPosition((Console.WindowWidth - title.Length) / 2, Console.CursorTop);
+            Print(title, 70);
+            string contact = "Contact me if u want: +905550000000";
+            Console.SetCursorPosition((Console.WindowWidth - contact.Length) / 2, Console.CursorTop);
 
 
-            Print(darben,70 );
+            Print(contact,70 );
             
             
 
