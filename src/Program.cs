@@ -51,19 +51,19 @@ namespace ConsoleApp1
             Console.Write("Email'inizin 'KULLANICI ADI'nı yazınız. = ");
             // FileMode.Create replaces any earlier EMAILLER.txt in the working directory.
             FileStream flstr = new FileStream("EMAILLER.txt", FileMode.Create);
-            TextWriter tmp = Console.Out;
-            StreamWriter sr = new StreamWriter(flstr);
+            TextWriter originalOut = Console.Out;
+            StreamWriter writer = new StreamWriter(flstr);
             // From here Console.WriteLine goes to the file, while ReadLine still reads the
             // keyboard.
-            Console.SetOut(sr);
+            Console.SetOut(writer);
             DotTrick.DotTrickClass.Generate(Console.ReadLine(), 100000).ForEach(delegate (String name)
             {
                 Console.WriteLine(name + "@gmail.com");
             });
             // Restored before closing so the later Print calls reach the screen.
-            Console.SetOut(tmp);
+            Console.SetOut(originalOut);
             // Closing flushes the buffered lines into the file.
-            sr.Close();
+            writer.Close();
             Print("Yazılıyor... Lütfen Bekleyiniz...", 70);
             Print("Yazıldı! dosya .exe ile aynı bölümde bulunuyor. Çıkmak için bir tuşa basın.", 40);
             Console.ReadKey();
